@@ -33,10 +33,9 @@ namespace torrelio
                 if (!string.IsNullOrEmpty(sindex))
                 {
                     int index = -1;
-                    // A non-numeric koumoku2 leaves index at 0 from TryParse, so the item moves to
-                    // the front. An index past the item count makes Insert throw.
-                    int.TryParse(sindex, out index);
-                    if (index >= 0)
+                    // A non-numeric koumoku2 leaves the item where it is. An index past the item
+                    // count makes Insert throw.
+                    if (int.TryParse(sindex, out index) && index >= 0)
                     {
                         // The item is removed before Insert so it is not listed twice and the
                         // index counts positions without it.

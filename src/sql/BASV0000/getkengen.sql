@@ -1,0 +1,1 @@
+select pid from m_kengen where tan_cd = @login_id and pid = 'BASV0000-D'

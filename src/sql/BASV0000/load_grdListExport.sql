@@ -1,0 +1,6 @@
+select t.den_kbn, t.den_no, t.syori_ymd, t.tok_nm, t.tan_nm, t.caution1, t.biko
+from t_todo t
+where exists (select 1 from w_todo w
+              where w.s_id = @s_id and w.tan_cd = @tan_cd
+                and w.den_no = t.den_no and w.koutei_no = t.koutei_no)
+order by t.syori_ymd, t.den_no, t.koutei_no
