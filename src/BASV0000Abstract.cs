@@ -32,7 +32,7 @@ namespace torrelio
             {
                 string dpath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
                 ProcessStartInfo info = new ProcessStartInfo();
-                info.FileName = dpath + "\\hmsboot.exe";
+                info.FileName = Path.Combine(dpath, "hmsboot.exe");
                 // Passes the session login id and the screen id as two space-separated arguments
                 // to the boot executable beside this assembly.
                 info.Arguments = getSessionString("login_id") + " " + pid;
