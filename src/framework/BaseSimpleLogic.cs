@@ -131,16 +131,9 @@ namespace torrelio
         {
             BaseGrid grid = (BaseGrid)thisForm.getControl(gridId);
             DataTable table = DbUtil.selectTable(getScript("load_" + gridId), sessionLocal);
-            if (append && grid.DataSource is DataTable)
-            {
-                ((DataTable)grid.DataSource).Merge(table);
-            }
-            else
-            {
-                grid.DataSource = null;
-                grid.Columns.Clear();
-                grid.DataSource = table;
-            }
+            grid.DataSource = null;
+            grid.Columns.Clear();
+            grid.DataSource = table;
             //チェック列だけ入力可
             foreach (DataGridViewColumn col in grid.Columns)
             {
