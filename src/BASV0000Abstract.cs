@@ -44,7 +44,10 @@ namespace torrelio
                     processList.Add(p);
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                thisForm.parseError(ex);
+            }
         }
 
         //起動プロセスを終了
