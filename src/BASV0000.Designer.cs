@@ -872,7 +872,7 @@ namespace torrelio
             this.mnuBASR0154.Size = new System.Drawing.Size(170, 22);
             this.mnuBASR0154.Text = "入金管理資料印刷";
             this.mnuBASR0154.Visible = false;
-            this.mnuBASR0154.Click += new System.EventHandler(this.mnuBASV0154_Click);
+            this.mnuBASR0154.Click += new System.EventHandler(this.mnuBASR0154_Click);
             // 
             // mnuBASR0151
             // 

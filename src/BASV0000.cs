@@ -1127,12 +1127,10 @@ namespace torrelio
                 parseError(ex);
             }
         }
-        private void mnuBASV0154_Click(object sender, EventArgs e)
+        private void mnuBASR0154_Click(object sender, EventArgs e)
         {
             try
             {
-                // Bound to mnuBASR0154 (入金管理資料印刷) and opens BASR0154, even though the handler's
-                // own name says BASV0154.
                 logic.showNormalEx("BASR0154");
             }
             catch (Exception ex)
