@@ -53,8 +53,8 @@ namespace torrelio
         //起動プロセスを終了
         public bool closeProcess()
         {
-            bool confirmed = true;
-            // Asks the user once for the whole run: after the first OK, confirmed is cleared and
+            bool needConfirm = true;
+            // Asks the user once for the whole run: after the first OK, needConfirm is cleared and
             // later running processes close without asking again.
             if (processList.Count > 0)
             {
@@ -64,13 +64,13 @@ namespace torrelio
                     {
                         if (!p.HasExited)
                         {
-                            if (confirmed)
+                            if (needConfirm)
                             {
                                 //つけっぱなしの場合は再確認
                                 DialogResult ret = MessageUtil.showMessage("BASV0000_01");
                                 if (ret == DialogResult.OK)
                                 {
-                                    confirmed = false;
+                                    needConfirm = false;
                                 }
                                 else {
                                     // Cancel stops the logout. Processes already closed earlier in
