@@ -154,8 +154,8 @@ namespace torrelio
             form.mnuBASV0910.Visible = AuthUtil.checkAuth("BASV0910"); //ユーザー管理
             form.mnuBASV0920.Visible = AuthUtil.checkAuth("BASV0920"); //ユーザー権限
             form.mnuBASV1010.Visible = AuthUtil.checkAuth("BASV1010"); //品番管理
-            // This sets mnuBASV1050 from the BASV1013 right, but line 240 assigns the same item
-            // again from BASV1050, so the BASV1013 result never shows.
+            // This sets mnuBASV1050 from the BASV1013 right, but the BASV1050 line below assigns
+            // the same item again, so the BASV1013 result never shows.
             form.mnuBASV1050.Visible = AuthUtil.checkAuth("BASV1013"); //品番台帳（型）
             form.mnuBASV1015.Visible = AuthUtil.checkAuth("BASV1015"); //品番側面シール
             form.mnuBASV1016.Visible = AuthUtil.checkAuth("BASV1016"); //製造一覧情報
@@ -183,8 +183,8 @@ namespace torrelio
             form.mnuBASV3091.Visible = AuthUtil.checkAuth("BASV3091"); //製造指図書発行（特別）
             form.mnuBASV3110.Visible = AuthUtil.checkAuth("BASV3110"); //工程進捗状況
             form.mnuBASV3120.Visible = AuthUtil.checkAuth("BASV3120"); //後加工指図一覧
-            // Either right shows the item. Lines 338 to 341 then point it at BASV3133 when that
-            // right is present.
+            // Either right shows the item. The BASV3133 check further down then points it at
+            // BASV3133 when that right is present.
             form.mnuBASV3130.Visible = AuthUtil.checkAuth("BASV3130") || AuthUtil.checkAuth("BASV3133"); //製造状況照会
             form.mnuBASV3140.Visible = AuthUtil.checkAuth("BASV3140"); //原価照会
             form.mnuBASV3210.Visible = AuthUtil.checkAuth("BASV3210"); //計画登録
